@@ -95,7 +95,7 @@ public class click_Items : MonoBehaviour
 			{
 		foreach(Transform cac_item_trong_tu_dien in GameObject.Find("Show").transform.FindChild ("danhphan").transform)
 							{
-										if(cac_item_trong_tu_dien.name == "danhphan_3" )
+										if(cac_item_trong_tu_dien.name == "danhphan_2" )
 										{
 										     cac_item_trong_tu_dien.gameObject.SetActive(true) ;
 										
@@ -1348,7 +1348,7 @@ public class click_Items : MonoBehaviour
 			{
 		foreach(Transform cac_item_trong_tu_dien in GameObject.Find("Showe").transform.FindChild ("danhphane").transform)
 							{
-										if(cac_item_trong_tu_dien.name == "danhphan_3e" )
+										if(cac_item_trong_tu_dien.name == "danhphan_2e" )
 										{
 										     cac_item_trong_tu_dien.gameObject.SetActive(true) ;
 										

@@ -62,7 +62,7 @@ public class click_Items1 : MonoBehaviour {
 		if (this.name == "phan_2") {
 			Transform show = GameObject.Find ("Show").transform.FindChild ("danhphan").transform;
 			foreach (Transform child in show) {
-				if (child.name == "danhphan_3") {
+				if (child.name == "danhphan_2") {
 					child.gameObject.SetActive (true);
 				} else {
 					child.gameObject.SetActive (false);
@@ -825,7 +825,7 @@ public class click_Items1 : MonoBehaviour {
 		if (this.name == "phan_2e") {
 			Transform show = GameObject.Find ("Showe").transform.FindChild ("danhphane").transform;
 			foreach (Transform child in show) {
-				if (child.name == "danhphan_3e") {
+				if (child.name == "danhphan_2e") {
 					child.gameObject.SetActive (true);
 				} else {
 					child.gameObject.SetActive (false);

@@ -1,4 +1,5 @@
 // Tests of choosing a look: click_Items and its twin click_Items1.
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -6,17 +7,40 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class click_ItemsTests {
-	[Fact]
-	public void AChoiceKeepsItsLookAndHidesTheOthers() {
+	// Clicks a choice with the given script over root/group holding look_1..look_3 (each with the suffix) and tells
+	// which looks are shown after it and whether the choice's sound played.
+	static string Choose(Type script, string choice, string root, string group, string look, string suffix) {
 		Host.Clear("Sceen6");
-		for (int look = 1; look <= 3; look++) Host.Make("Show/mat/mat_" + look);
-		GameObject choice = Host.Make("mat_3", typeof(click_Items), typeof(AudioSource), typeof(Collider2D));
+		for (int number = 1; number <= 3; number++) Host.Make(root + "/" + group + "/" + look + number + suffix);
+		GameObject button = Host.Make(choice, script, typeof(AudioSource), typeof(Collider2D));
 		Host.Frame(0.02f);
-		Host.Click(choice);
-		Transform mat = GameObject.Find("mat").transform;
-		Assert.False(mat.FindChild("mat_1").gameObject.activeSelf);
-		Assert.False(mat.FindChild("mat_2").gameObject.activeSelf);
-		Assert.True(mat.FindChild("mat_3").gameObject.activeSelf);
-		Assert.True(choice.audio.isPlaying);
+		Host.Click(button);
+		string shown = button.audio.isPlaying ? "sound" : "silent";
+		foreach (Transform child in GameObject.Find(group).transform) {
+			if (child.gameObject.activeSelf) shown += " " + child.name;
+		}
+		return shown;
+	}
+
+	[Theory]
+	[InlineData(typeof(click_Items))]
+	[InlineData(typeof(click_Items1))]
+	public void AChoiceKeepsItsLookAndHidesTheOthers(Type script) {
+		Assert.Equal("sound mat_3", Choose(script, "mat_3", "Show", "mat", "mat_", ""));
+	}
+
+	[Theory]
+	[InlineData(typeof(click_Items))]
+	[InlineData(typeof(click_Items1))]
+	public void TheSecondPowderShowsTheSecondLookOnBothModels(Type script) {
+		Assert.Equal("sound danhphan_2", Choose(script, "phan_2", "Show", "danhphan", "danhphan_", ""));
+		Assert.Equal("sound danhphan_2e", Choose(script, "phan_2e", "Showe", "danhphane", "danhphan_", "e"));
+	}
+
+	[Theory]
+	[InlineData(typeof(click_Items))]
+	[InlineData(typeof(click_Items1))]
+	public void ANameThatMatchesNoChoiceOnlyPlaysTheSound(Type script) {
+		Assert.Equal("sound danhphan_1 danhphan_2 danhphan_3", Choose(script, "phan_11", "Show", "danhphan", "danhphan_", ""));
 	}
 }
