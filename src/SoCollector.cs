@@ -26,6 +26,8 @@ public class SoCollector : MonoBehaviour {
 			Transform minh1 = GameObject.Find("icon").transform.FindChild("icon_7");
 			minh1.gameObject.SetActive(true);
 			Invoke("complete",2f);
+			// Moving count past 5 queues the finish once.
+			count++;
 		}
 	}
 	void complete(){

@@ -3,9 +3,6 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// The game keeps its progress in statics, so the tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class click_ItemsTests {
 	// Clicks a choice with the given script over root/group holding look_1..look_3 (each with the suffix) and tells
 	// which looks are shown after it and whether the choice's sound played.
