@@ -23,25 +23,21 @@ public class SoCollectorTests {
 		return spots;
 	}
 
-	static bool Shown(string path) {
-		return GameObject.Find(path.Split('/')[0]).transform.FindChild(path.Split('/')[1]).gameObject.activeSelf;
-	}
-
 	[Fact]
 	public void FiveSoTouchesFinishTheStepOnce() {
 		foreach (GameObject spot in Build()) Host.Touch(collector, spot);
 		Host.Frame(0.1f);
-		Assert.True(Shown("icon/icon_7"));
+		Assert.True(Play.At("icon/icon_7").activeSelf);
 		Assert.Equal(3, GameObject.Find("body").GetComponent<Control_spa>().intButton);
 		Play.For(2.1f);
-		Assert.False(Shown("body/so"));
-		Assert.False(Shown("body/nottham"));
-		Assert.True(Shown("body/mesenger"));
+		Assert.False(Play.At("body/so").activeSelf);
+		Assert.False(Play.At("body/nottham").activeSelf);
+		Assert.True(Play.At("body/mesenger").activeSelf);
 		Assert.False(GameObject.Find("mesenger").audio.isPlaying);
 		GameObject.Find("mesenger").SetActive(false);
 		Play.For(3f);
-		Assert.True(GameObject.Find("body").transform.FindChild("mesenger").audio.isPlaying);
-		Assert.False(Shown("body/mesenger"));
+		Assert.True(Play.At("body/mesenger").audio.isPlaying);
+		Assert.False(Play.At("body/mesenger").activeSelf);
 	}
 
 	[Fact]
@@ -53,9 +49,9 @@ public class SoCollectorTests {
 		Host.Touch(collector, spots[0]);
 		for (int spot = 1; spot < 4; spot++) Host.Touch(collector, spots[spot]);
 		Host.Frame(0.1f);
-		Assert.False(Shown("icon/icon_7"));
+		Assert.False(Play.At("icon/icon_7").activeSelf);
 		Host.Touch(collector, spots[4]);
 		Host.Frame(0.1f);
-		Assert.True(Shown("icon/icon_7"));
+		Assert.True(Play.At("icon/icon_7").activeSelf);
 	}
 }
