@@ -31,7 +31,6 @@ static class Program {
 
 		BuildMenu();
 		Host.Frame(0.02f);
-		Host.Frame(0.02f);
 		Console.WriteLine("Back in " + Application.loadedLevelName + ", the step menu:");
 		for (int slot = 1; slot <= 4; slot++) {
 			GameObject icon = GameObject.Find("icon").transform.FindChild(slot.ToString()).gameObject;
