@@ -1,4 +1,4 @@
-// What the tests share as hosts: running frames for a while and finding an object by its path.
+// What the tests share as hosts: running frames for a while, finding an object by its path and telling what a group shows.
 using UnityEngine;
 using Xunit;
 
@@ -17,5 +17,14 @@ static class Play {
 		Transform found = GameObject.Find(names[0]).transform;
 		for (int step = 1; step < names.Length; step++) found = found.FindChild(names[step]);
 		return found.gameObject;
+	}
+
+	// The names of the group's children that are shown, in order, between spaces.
+	public static string Shown(string group) {
+		string shown = "";
+		foreach (Transform child in GameObject.Find(group).transform) {
+			if (child.gameObject.activeSelf) shown += " " + child.name;
+		}
+		return shown.Trim();
 	}
 }

@@ -12,31 +12,26 @@ public class click_ItemsTests {
 		GameObject button = Host.Make(choice, script, typeof(AudioSource), typeof(Collider2D));
 		Host.Frame(0.02f);
 		Host.Click(button);
-		string shown = button.audio.isPlaying ? "sound" : "silent";
-		foreach (Transform child in GameObject.Find(group).transform) {
-			if (child.gameObject.activeSelf) shown += " " + child.name;
-		}
-		return shown;
+		return (button.audio.isPlaying ? "sound " : "silent ") + Play.Shown(group);
 	}
 
+	public static TheoryData<Type> Scripts = new TheoryData<Type> { typeof(click_Items), typeof(click_Items1) };
+
 	[Theory]
-	[InlineData(typeof(click_Items))]
-	[InlineData(typeof(click_Items1))]
+	[MemberData(nameof(Scripts))]
 	public void AChoiceKeepsItsLookAndHidesTheOthers(Type script) {
 		Assert.Equal("sound mat_3", Choose(script, "mat_3", "Show", "mat", "mat_", ""));
 	}
 
 	[Theory]
-	[InlineData(typeof(click_Items))]
-	[InlineData(typeof(click_Items1))]
+	[MemberData(nameof(Scripts))]
 	public void TheSecondPowderShowsTheSecondLookOnBothModels(Type script) {
 		Assert.Equal("sound danhphan_2", Choose(script, "phan_2", "Show", "danhphan", "danhphan_", ""));
 		Assert.Equal("sound danhphan_2e", Choose(script, "phan_2e", "Showe", "danhphane", "danhphan_", "e"));
 	}
 
 	[Theory]
-	[InlineData(typeof(click_Items))]
-	[InlineData(typeof(click_Items1))]
+	[MemberData(nameof(Scripts))]
 	public void ANameThatMatchesNoChoiceOnlyPlaysTheSound(Type script) {
 		Assert.Equal("sound danhphan_1 danhphan_2 danhphan_3", Choose(script, "phan_11", "Show", "danhphan", "danhphan_", ""));
 	}

@@ -3,14 +3,6 @@ using UnityEngine;
 using Xunit;
 
 public class select_nhan_mongTests {
-	static string Shown(string group) {
-		string shown = "";
-		foreach (Transform child in GameObject.Find(group).transform) {
-			if (child.gameObject.activeSelf) shown += child.name + " ";
-		}
-		return shown;
-	}
-
 	[Fact]
 	public void ARingAndAPolishEachKeepOnlyTheirOwnGroupsChoice() {
 		Host.Clear("Sceen5");
@@ -23,10 +15,10 @@ public class select_nhan_mongTests {
 		Host.Frame(0.02f);
 		Host.Click(ring);
 		Assert.True(ring.audio.isPlaying);
-		Assert.Equal("nhan2 ", Shown("nhan"));
-		Assert.Equal("sonmong_1 sonmong_2 sonmong_3 ", Shown("sonmong"));
+		Assert.Equal("nhan2", Play.Shown("nhan"));
+		Assert.Equal("sonmong_1 sonmong_2 sonmong_3", Play.Shown("sonmong"));
 		Host.Click(polish);
-		Assert.Equal("sonmong_3 ", Shown("sonmong"));
-		Assert.Equal("nhan2 ", Shown("nhan"));
+		Assert.Equal("sonmong_3", Play.Shown("sonmong"));
+		Assert.Equal("nhan2", Play.Shown("nhan"));
 	}
 }
