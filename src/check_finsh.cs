@@ -28,21 +28,29 @@ public class check_finsh : MonoBehaviour {
 		if (this.name == "1" || this.name == "2"  ) {
 			if(count > 4)
 			{
-				Transform anna = GameObject.Find("Anna1_mat").transform;
+				GameObject anna = GameObject.Find("Anna1_mat");
 				// Scaling to 0 hides the characters without destroying them. SceneSetup later
 				// looks for the Anna_1 and Elsa_1 names.
-				iTween.ScaleTo(anna.gameObject, new Vector3(0f,0f,0f), 0);
+				if(anna!=null)
+					iTween.ScaleTo(anna.gameObject, new Vector3(0f,0f,0f), 0);
 				
-				Transform elsa = GameObject.Find("Elsa1_mat").transform;
-				iTween.ScaleTo(elsa.gameObject, new Vector3(0f,0f,0f), 0);
+				GameObject elsa = GameObject.Find("Elsa1_mat");
+				if(elsa!=null)
+					iTween.ScaleTo(elsa.gameObject, new Vector3(0f,0f,0f), 0);
 
-				Transform elsa_1 = GameObject.Find("Elsa").transform;
-				elsa_1.gameObject.name="Elsa_1";
-				iTween.ScaleTo(elsa_1.gameObject, new Vector3(0f,0f,0f), 0);
+				GameObject elsa_1 = GameObject.Find("Elsa");
+				if(elsa_1!=null)
+				{
+					elsa_1.gameObject.name="Elsa_1";
+					iTween.ScaleTo(elsa_1.gameObject, new Vector3(0f,0f,0f), 0);
+				}
 				
-				Transform anna_1 = GameObject.Find("Anna").transform;
-				anna_1.gameObject.name="Anna_1";
-				iTween.ScaleTo(anna_1.gameObject, new Vector3(0f,0f,0f), 0);
+				GameObject anna_1 = GameObject.Find("Anna");
+				if(anna_1!=null)
+				{
+					anna_1.gameObject.name="Anna_1";
+					iTween.ScaleTo(anna_1.gameObject, new Vector3(0f,0f,0f), 0);
+				}
 
 			}
 
@@ -78,13 +86,19 @@ public class check_finsh : MonoBehaviour {
 				// The fourth click, or a later one before 4 was ever clicked, shows the scene
 				// characters again under the _mat names.
 				if ((this.name == "3" && count == 4) || (this.name == "3" && count > 4 && check_replay_4==false)) {
-						Transform elsa_1 = GameObject.Find("Elsa").transform;
-						elsa_1.gameObject.name="Elsa1_mat";
-						iTween.ScaleTo(elsa_1.gameObject, new Vector3(1f,1f,1f), 0);
+						GameObject elsa_1 = GameObject.Find("Elsa");
+						if(elsa_1!=null)
+						{
+							elsa_1.gameObject.name="Elsa1_mat";
+							iTween.ScaleTo(elsa_1.gameObject, new Vector3(1f,1f,1f), 0);
+						}
 						
-						Transform anna_1 = GameObject.Find("Anna").transform;
-						anna_1.gameObject.name="Anna1_mat";
-						iTween.ScaleTo(anna_1.gameObject, new Vector3(1f,1f,1f), 0);
+						GameObject anna_1 = GameObject.Find("Anna");
+						if(anna_1!=null)
+						{
+							anna_1.gameObject.name="Anna1_mat";
+							iTween.ScaleTo(anna_1.gameObject, new Vector3(1f,1f,1f), 0);
+						}
 						
 				}
 
@@ -134,18 +148,22 @@ public class check_finsh : MonoBehaviour {
 					}
 				}
 				if ((this.name == "4" && count <= 4) || (this.name == "4" && count >4 && check_replay_4 == false)) {
-					Transform show = GameObject.Find("Anna").transform;
-					show.transform.parent = null;
-					Transform show1 = GameObject.Find("Elsa").transform;
-					show1.transform.parent = null;
-					show.name = "Anna1";
-					show1.name = "Elsa1"; 
+					GameObject show = GameObject.Find("Anna");
+					GameObject show1 = GameObject.Find("Elsa");
+					// Characters that an earlier click renamed stay where they are; the scene still loads.
+					if(show!=null && show1!=null)
+					{
+						show.transform.parent = null;
+						show1.transform.parent = null;
+						show.name = "Anna1";
+						show1.name = "Elsa1"; 
 					
-					iTween.MoveTo(show.gameObject, new Vector3(-1.364227f,5.075f), 0);
-					iTween.ScaleTo(show.gameObject, new Vector3(0f,0f,0), 0);
+						iTween.MoveTo(show.gameObject, new Vector3(-1.364227f,5.075f), 0);
+						iTween.ScaleTo(show.gameObject, new Vector3(0f,0f,0), 0);
 					
-					iTween.MoveTo(show1.gameObject, new Vector3(-1.424923f,5.068082f), 0);	
-					iTween.ScaleTo(show1.gameObject, new Vector3(0.37f,0.37f,0), 0);
+						iTween.MoveTo(show1.gameObject, new Vector3(-1.424923f,5.068082f), 0);	
+						iTween.ScaleTo(show1.gameObject, new Vector3(0.37f,0.37f,0), 0);
+					}
 
 					Transform sound = GameObject.Find("sound").transform;
 					Destroy(sound.gameObject);

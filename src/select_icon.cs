@@ -89,7 +89,7 @@ public class select_icon : MonoBehaviour {
 			}
 			if(IconStepThreeDone == true){
 				Destroy(IconSlotFourAlt);
-				DoneMarkerD.GetComponent<SpriteRenderer>().enabled = true;
+				DoneMarkerC.GetComponent<SpriteRenderer>().enabled = true;
 				IconSlotFour.gameObject.collider2D.enabled  = true;
 				
 				Transform c = GameObject.Find("icon").transform.FindChild("3");
@@ -100,7 +100,7 @@ public class select_icon : MonoBehaviour {
 			}
 			if(IconStepFourDone == true){
 				Destroy(IconSlotFourAlt);
-				DoneMarkerC.GetComponent<SpriteRenderer>().enabled = true;
+				DoneMarkerD.GetComponent<SpriteRenderer>().enabled = true;
 				IconSlotFour.gameObject.collider2D.enabled  = true;
 				
 				Transform c = GameObject.Find("icon").transform.FindChild("3");

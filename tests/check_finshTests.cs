@@ -81,4 +81,22 @@ public class check_finshTests {
 		Assert.Equal(0f, annaFace.transform.localScale.x);
 		Assert.Null(GameObject.Find("sound"));
 	}
+
+	[Fact]
+	public void PastFourClicksEachSlotGoesOnWhenTheCharactersAreRenamedOrMissing() {
+		Build(4);
+		Object.Destroy(annaFace);
+		Object.Destroy(elsaFace);
+		Host.Frame(0.02f);
+		Click("1");
+		Assert.Equal("Anna_1", anna.name);
+		Assert.Equal(0f, elsa.transform.localScale.x);
+		Click("2");
+		Click("3");
+		Assert.Equal("Elsa_1", elsa.name);
+		Assert.True(check_finsh.check_replay_2 && check_finsh.check_replay_3);
+		Click("4");
+		Assert.Equal("Sceen3", Application.loadedLevelName);
+		Assert.Null(GameObject.Find("sound"));
+	}
 }

@@ -3,11 +3,13 @@ using UnityEngine;
 using Xunit;
 
 public class select_iconTests {
-	// The step menu in Sceen2 with every step finished or none: slot 1 open and highlighted, the others covered.
-	static void Menu(bool finished) {
+	// The step menu in Sceen2 with the first steps finished: slot 1 open and highlighted, the others covered.
+	static void Menu(int finished) {
 		Host.Clear("Sceen2");
-		select_icon.IconStepOneDone = select_icon.IconStepTwoDone = finished;
-		select_icon.IconStepThreeDone = select_icon.IconStepFourDone = finished;
+		select_icon.IconStepOneDone = finished >= 1;
+		select_icon.IconStepTwoDone = finished >= 2;
+		select_icon.IconStepThreeDone = finished >= 3;
+		select_icon.IconStepFourDone = finished >= 4;
 		for (int slot = 1; slot <= 4; slot++) {
 			GameObject icon = Host.Make("icon/" + slot, typeof(select_icon), typeof(Animator), typeof(Collider2D));
 			icon.collider2D.enabled = icon.GetComponent<Animator>().enabled = slot == 1;
@@ -51,7 +53,7 @@ public class select_iconTests {
 
 	[Fact]
 	public void StartShowsEachFinishedStepAndStartsTheMusic() {
-		Menu(true);
+		Menu(4);
 		for (int slot = 1; slot <= 4; slot++) {
 			GameObject icon = Play.At("icon/" + slot);
 			Assert.Equal(slot > 1, GameObject.Find("icon_" + slot + slot) == null);
@@ -63,12 +65,20 @@ public class select_iconTests {
 		Assert.True(Play.At("sound/nhacnen").activeSelf);
 	}
 
+	[Fact]
+	public void TheThirdStepShowsItsOwnMarkerAndOpensTheLastSlot() {
+		Menu(3);
+		Assert.True(GameObject.Find("done3").GetComponent<SpriteRenderer>().enabled);
+		Assert.False(GameObject.Find("done4").GetComponent<SpriteRenderer>().enabled);
+		Assert.True(Play.At("icon/4").collider2D.enabled);
+	}
+
 	[Theory]
 	[InlineData("1", "Sceen6")]
 	[InlineData("2", "Sceen5")]
 	[InlineData("3", "Sceen4")]
 	public void ASlotStopsTheMusicAndOpensItsStep(string slot, string level) {
-		Menu(true);
+		Menu(4);
 		Host.Click(GameObject.Find(slot));
 		Host.Frame(0.02f);
 		Assert.Equal(level, Application.loadedLevelName);
@@ -77,7 +87,7 @@ public class select_iconTests {
 
 	[Fact]
 	public void TheLastSlotStopsItsHighlightAndHidesTheArrow() {
-		Menu(true);
+		Menu(4);
 		Host.Click(GameObject.Find("4"));
 		Host.Frame(0.02f);
 		Assert.True(select_icon.off_finsh);
