@@ -106,38 +106,38 @@ public class check_finsh : MonoBehaviour {
 					// check_replay_4 is set only at the end of this handler, so the first click on
 					// 4 takes the branch below instead.
 					if (count >4 && check_replay_4==true) {
-						GameObject anna = GameObject.Find("Elsa1_mat");
-						if(anna!=null)
+						GameObject elsa = GameObject.Find("Elsa1_mat");
+						if(elsa!=null)
 						{
-							iTween.ScaleTo(anna.gameObject, new Vector3(1f,1f,1f), 0);
-							anna.name = "Elsa1";
-							iTween.MoveTo(anna.gameObject, new Vector3(-1.424606f,5.07f), 0);
-							iTween.ScaleTo(anna.gameObject, new Vector3(0.37f,0.37f,0), 0);
+							iTween.ScaleTo(elsa.gameObject, new Vector3(1f,1f,1f), 0);
+							elsa.name = "Elsa1";
+							iTween.MoveTo(elsa.gameObject, new Vector3(-1.424606f,5.07f), 0);
+							iTween.ScaleTo(elsa.gameObject, new Vector3(0.37f,0.37f,0), 0);
 
 						};
 						
-						GameObject anna_1 =GameObject.Find("Anna1_mat");
-						if(anna_1!=null)
+						GameObject anna =GameObject.Find("Anna1_mat");
+						if(anna!=null)
 						{
-							iTween.ScaleTo(anna_1.gameObject, new Vector3(1f,1f,1f), 0);
-							anna_1.name="Anna1";
-							iTween.MoveTo(anna_1.gameObject, new Vector3(-1.374561f,5.023727f), 0);
-							iTween.ScaleTo(anna_1.gameObject, new Vector3(0f,0f,0), 0);
+							iTween.ScaleTo(anna.gameObject, new Vector3(1f,1f,1f), 0);
+							anna.name="Anna1";
+							iTween.MoveTo(anna.gameObject, new Vector3(-1.374561f,5.023727f), 0);
+							iTween.ScaleTo(anna.gameObject, new Vector3(0f,0f,0), 0);
 						}
 
-						GameObject anna1 = GameObject.Find("Elsa");
-						if(anna1!=null)
+						GameObject elsa_1 = GameObject.Find("Elsa");
+						if(elsa_1!=null)
 						{
-							anna1.gameObject.name="Elsa_1";
-							iTween.ScaleTo(anna1.gameObject, new Vector3(0f,0f,0), 0);
+							elsa_1.gameObject.name="Elsa_1";
+							iTween.ScaleTo(elsa_1.gameObject, new Vector3(0f,0f,0), 0);
 						}
 						
-						GameObject anna1_1 =GameObject.Find("Anna");
-						if(anna1_1!=null)
+						GameObject anna_1 =GameObject.Find("Anna");
+						if(anna_1!=null)
 						{
-							anna1_1.gameObject.name="Anna_1";
+							anna_1.gameObject.name="Anna_1";
 							
-							iTween.ScaleTo(anna1_1.gameObject, new Vector3(0f,0f,0), 0);
+							iTween.ScaleTo(anna_1.gameObject, new Vector3(0f,0f,0), 0);
 						}
 						// An object named "sound" must exist here, otherwise the transform access
 						// throws before Sceen3 loads.
