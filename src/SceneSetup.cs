@@ -9,34 +9,34 @@ public class SceneSetup : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	if (Application.loadedLevel == 3) {
-			GameObject Anna_2 = GameObject.Find("Anna");
-			if(Anna_2!=null)
+			GameObject anna = GameObject.Find("Anna");
+			if(anna!=null)
 			{
-				GameObject mat1 = GameObject.Find("Anna1_mat");
-				if(mat1!=null)
+				GameObject anna_mat = GameObject.Find("Anna1_mat");
+				if(anna_mat!=null)
 				{
-					mat1.transform.position = Anna_2.transform.FindChild("Show").position;
+					anna_mat.transform.position = anna.transform.FindChild("Show").position;
 					// It takes over the "Show" name so later FindChild("Show") lookups reach the
 					// carried copy. The destroyed child still exists until the end of this frame.
-					mat1.transform.parent = Anna_2.transform;
+					anna_mat.transform.parent = anna.transform;
 					// This local position replaces the world position set above.
-					mat1.transform.localPosition = new Vector3(-11.83564f,4.003227f,0f);
-					Destroy(Anna_2.transform.FindChild("Show").gameObject);
-					mat1.name = "Show";
+					anna_mat.transform.localPosition = new Vector3(-11.83564f,4.003227f,0f);
+					Destroy(anna.transform.FindChild("Show").gameObject);
+					anna_mat.name = "Show";
 
 				}
 			}
 
-			GameObject Elsa_2 = GameObject.Find("Elsa");
-			if(Elsa_2!=null)
+			GameObject elsa = GameObject.Find("Elsa");
+			if(elsa!=null)
 			{
-				GameObject mat2 = GameObject.Find("Elsa1_mat");
-				if(mat2!=null)
+				GameObject elsa_mat = GameObject.Find("Elsa1_mat");
+				if(elsa_mat!=null)
 				{
-					mat2.transform.parent = Elsa_2.transform;
-					mat2.transform.localPosition = new Vector3(-11.83564f,4.003227f,0f);
-					Destroy(Elsa_2.transform.FindChild("Showe").gameObject);
-					mat2.name = "Showe";
+					elsa_mat.transform.parent = elsa.transform;
+					elsa_mat.transform.localPosition = new Vector3(-11.83564f,4.003227f,0f);
+					Destroy(elsa.transform.FindChild("Showe").gameObject);
+					elsa_mat.name = "Showe";
 					
 				}
 			}
@@ -84,25 +84,25 @@ public class SceneSetup : MonoBehaviour {
 			// replay.
 			GameObject anna1 = GameObject.Find("Anna_1");
 			GameObject elsa1 = GameObject.Find("Elsa_1");
-			GameObject elsa_1 = GameObject.Find("Elsa1_mat");
-			GameObject anna_1 = GameObject.Find("Anna1_mat");
+			GameObject elsa_mat = GameObject.Find("Elsa1_mat");
+			GameObject anna_mat = GameObject.Find("Anna1_mat");
 			if(anna1!=null)
 			{
 				anna1.transform.localScale = new Vector3(0.8f,0.8f,0.8f);
-				iTween.MoveTo(elsa_1.gameObject, new Vector3(-3.283502f,2.518462f), 0);
+				iTween.MoveTo(elsa_mat.gameObject, new Vector3(-3.283502f,2.518462f), 0);
 				anna1.name= "Anna";
-				GameObject[] cloudObj;
+				GameObject[] nvObj;
 				// Objects tagged "nv" are removed only when Anna_1 was found.
-				cloudObj = GameObject.FindGameObjectsWithTag("nv"); 
-				foreach (GameObject cloud in cloudObj) {
-					Destroy(cloud);
+				nvObj = GameObject.FindGameObjectsWithTag("nv"); 
+				foreach (GameObject nv in nvObj) {
+					Destroy(nv);
 				}
 			}
 			if(elsa1!=null)
 			{
 				elsa1.transform.localScale = new Vector3(0.8f,0.8f,0.8f);
 				elsa1.name= "Elsa";
-				iTween.MoveTo(anna_1.gameObject, new Vector3(3.563889f,2.577376f), 0);
+				iTween.MoveTo(anna_mat.gameObject, new Vector3(3.563889f,2.577376f), 0);
 			}
 
 
