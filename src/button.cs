@@ -168,16 +168,16 @@ public class button : MonoBehaviour {
 			// Sceen1.
 			GameObject sound = GameObject.Find("sound");
 			Destroy(sound);
-			GameObject anna_elsa = GameObject.Find("Anna1_mat");
-			GameObject elsa_anna = GameObject.Find("Elsa1_mat");
+			GameObject anna_mat = GameObject.Find("Anna1_mat");
+			GameObject elsa_mat = GameObject.Find("Elsa1_mat");
 			GameObject anna = GameObject.Find("Anna");
 			GameObject elsa = GameObject.Find("Elsa");
 			Destroy(anna);
 			Destroy(elsa);
-			if(anna_elsa!=null)
+			if(anna_mat!=null)
 			{
-				Destroy(anna_elsa);
-				Destroy(elsa_anna);
+				Destroy(anna_mat);
+				Destroy(elsa_mat);
 				Destroy(anna);
 				Destroy(elsa);
 			}
