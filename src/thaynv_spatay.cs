@@ -31,7 +31,7 @@ public class thaynv_spatay : MonoBehaviour {
 			flag_check = false;
 			CharacterOne.gameObject.SetActive(true);
 			CharacterTwo.gameObject.SetActive(false);
-			this.gameObject.GetComponent<thaynv_spatay>().sprender.sprite = this.gameObject.GetComponent<thaynv_spatay>().oldSprite;
+			sprender.sprite = oldSprite;
 		}
 		// The nextBack counters restart on every character switch.
 		nextBack.count_next = 0;
